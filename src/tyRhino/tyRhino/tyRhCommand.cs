@@ -18,8 +18,7 @@ namespace tyRhino
 
         public override Result RunCommand(RhinoDoc doc, RunMode mode)
         {
-            ShowMessageResult result = Dialogs.ShowMessage(doc.Name, "test dialog");
-            ShowMessageResult res1 = result;
+            Dialogs.ShowMessage(doc.Name, "test dialog");
             return Rhino.Commands.Result.Success;
         }
     }
