@@ -23,14 +23,9 @@ namespace Rhino.Commands
 
 namespace Rhino.UI
 {
-    public enum ShowMessageResult { OK }
     public static class Dialogs
     {
-        public static ShowMessageResult ShowMessage(string message, string title)
-        {
-            System.Console.WriteLine(title + ": " + message);
-            return ShowMessageResult.OK;
-        }
+        public static void ShowMessage(string message, string title) => System.Console.WriteLine(title + ": " + message);
     }
 }
 
